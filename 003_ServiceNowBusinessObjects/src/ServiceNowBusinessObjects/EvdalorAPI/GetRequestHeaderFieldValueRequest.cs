@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace ServiceNowBusinessObjects.EvdalorAPI
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(IsWrapped = false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class GetRequestHeaderFieldValueRequest
+    {
+        [MessageBodyMember(Name = "GetRequestHeaderFieldValue", Namespace = "http://evdalor.biomni.com/EvdalorApi/", Order = 0)]
+        public GetRequestHeaderFieldValueRequestBody Body;
+        
+        public GetRequestHeaderFieldValueRequest()
+        {
+        }
+
+        public GetRequestHeaderFieldValueRequest(GetRequestHeaderFieldValueRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}

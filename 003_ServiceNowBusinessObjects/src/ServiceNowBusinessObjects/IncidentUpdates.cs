@@ -1,0 +1,73 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Security.Cryptography;
+using ServiceNowBusinessObjects.ServiceNowIncidents;
+using ServiceNowBusinessObjects.ActivityRecords;
+using ServiceNowBusinessObjects.ServiceNowAttachments;
+using System.Data;
+
+namespace ServiceNowBusinessObjects
+{
+    public class IncidentUpdates
+    {
+        public void processUpdates(DateTime lastRunDateTime)
+        {
+            Incident incNow = new Incident();
+            ServiceNowIncidents.ServiceNowSoapClient scSNI = incNow.GetSNIClient();
+            ActivityRecords.ServiceNowSoapClient arClient = incNow.GetSNARClient();
+
+            SqlConnection conn = new SqlConnection(ConfigurationManager.AppSettings["SQLConnection"]);
+            conn.Open();
+            SqlCommand cmd = new SqlCommand(ConfigurationManager.AppSettings["SQLGetIncidents"], conn);
+            cmd.CommandType = System.Data.CommandType.Text;
+            SqlDataReader sdr = cmd.ExecuteReader();
+            if (sdr.HasRows)
+            {
+                while (sdr.Read())
+                {
+                    this.updateIncident(scSNI, arClient, sdr[0].ToString(), sdr[1].ToString(), lastRunDateTime);
+                }
+            }
+            sdr.Close();
+
+            conn.Close();
+        }
+
+        private void updateIncident(ServiceNowIncidents.ServiceNowSoapClient sc, ServiceNowBusinessObjects.ActivityRecords.ServiceNowSoapClient ar, string orderProcess, string sysId, DateTime lastRunDateTime)
+        {
+            int ed = int.Parse(orderProcess);
+
+            ServiceNowBusinessObjects.EvdalorAPI.EvdalorApiSoapClient evdalor = new EvdalorAPI.EvdalorApiSoapClient();
+
+            ServiceNowIncidents.getRecords gr = new ServiceNowIncidents.getRecords();
+            gr.sys_id = sysId;
+            ServiceNowIncidents.getRecordsResponseGetRecordsResult[] result = sc.getRecords(gr);
+            foreach (ServiceNowIncidents.getRecordsResponseGetRecordsResult r in result)
+            {
+                if (r.close_code != null)
+                {
+                    evdalor.SetRequestHeaderFieldValue(ed, ConfigurationManager.AppSettings["INCIDENT_CLOSECODE"], r.close_code);
+                    evdalor.AppendRequestStatusComment(ed, r.sys_updated_by, r.close_notes);
+                    evdalor.SetRequestStatusDescription(ed, "ORS_20000");
+                    evdalor.CompleteRequest(ed);
+                }
+
+                ServiceNowBusinessObjects.ActivityRecords.getRecords agr = new ServiceNowBusinessObjects.ActivityRecords.getRecords();
+                agr.__order_by = "ar_sys_created_on";
+                agr.ar_element = "comments";
+                agr.ar_element_id = sysId;
+                ServiceNowBusinessObjects.ActivityRecords.getRecordsResponseGetRecordsResult[] aResult = ar.getRecords(agr);
+                foreach (ServiceNowBusinessObjects.ActivityRecords.getRecordsResponseGetRecordsResult ar1 in aResult)
+                {
+                    DateTime created = DateTime.Parse(ar1.ar_sys_created_on);
+                    if (created > lastRunDateTime)
+                    {
+                        evdalor.AppendRequestStatusComment(ed, ar1.ar_sys_created_by, ar1.ar_value);
+                    }
+                }
+            }
+        }
+        
+    }
+}
