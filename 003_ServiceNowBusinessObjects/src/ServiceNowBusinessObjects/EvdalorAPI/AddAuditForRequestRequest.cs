@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace ServiceNowBusinessObjects.EvdalorAPI
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(IsWrapped = false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class AddAuditForRequestRequest
+    {
+        [MessageBodyMember(Name = "AddAuditForRequest", Namespace = "http://evdalor.biomni.com/EvdalorApi/", Order = 0)]
+        public AddAuditForRequestRequestBody Body;
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [DataContract(Namespace = "http://evdalor.biomni.com/EvdalorApi/")]
+    public class AddAuditForRequestRequestBody
+    {
+        [DataMember(Order = 0)]
+        public int requestId;
+        
+        [DataMember(EmitDefaultValue = false, Order = 1)]
+        public string auditText;
+    }
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace ServiceNowBusinessObjects.EvdalorAPI
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(IsWrapped = false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class GetAttachmentCommentsResponse
+    {
+        [MessageBodyMember(Name = "GetAttachmentCommentsResponse", Namespace = "http://evdalor.biomni.com/EvdalorApi/", Order = 0)]
+        public GetAttachmentCommentsResponseBody Body;
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [DataContract(Namespace = "http://evdalor.biomni.com/EvdalorApi/")]
+    public class GetAttachmentCommentsResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)]
+        public string GetAttachmentCommentsResult;
+    }
+}

@@ -1,0 +1,34 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace ServiceNowBusinessObjects.EvdalorAPI
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [MessageContract(IsWrapped = false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class GetAttachmentDataChunkRequest
+    {
+        [MessageBodyMember(Name = "GetAttachmentDataChunk", Namespace = "http://evdalor.biomni.com/EvdalorApi/", Order = 0)]
+        public GetAttachmentDataChunkRequestBody Body;
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [DataContract(Namespace = "http://evdalor.biomni.com/EvdalorApi/")]
+    public class GetAttachmentDataChunkRequestBody
+    {
+        [DataMember(Order = 0)]
+        public int attachmentId;
+        
+        [DataMember(Order = 1)]
+        public int chunkStartPosition;
+        
+        [DataMember(Order = 2)]
+        public int maxChunkSize;
+    }
+}

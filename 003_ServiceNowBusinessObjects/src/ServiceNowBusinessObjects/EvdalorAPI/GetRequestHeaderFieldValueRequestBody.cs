@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace ServiceNowBusinessObjects.EvdalorAPI
+{
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [DataContract(Namespace = "http://evdalor.biomni.com/EvdalorApi/")]
+    public class GetRequestHeaderFieldValueRequestBody
+    {
+        [DataMember(Order = 0)]
+        public int requestId;
+        
+        [DataMember(EmitDefaultValue = false, Order = 1)]
+        public string fieldCode;
+    }
+}
