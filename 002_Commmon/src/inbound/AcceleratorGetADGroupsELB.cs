@@ -118,7 +118,7 @@ namespace AcceleratorGetADGroupsELB
                                                                  ConfigurationManager.AppSettings["VCloudOU"],
                                                                  ConfigurationManager.AppSettings["DomainName"],
                                                                  ConfigurationManager.AppSettings["UserId"],
-                                                                 security.Decrypt(ConfigurationManager.AppSettings["Password"], "ENTROPY_PLACEHOLDER", false));
+                                                                 security.Decrypt(ConfigurationManager.AppSettings["Password"], "MelravikADGroupsELBKey24", false));
                 List<string> sortedGroups = groups.ToList();
                 sortedGroups.Sort();
                 foreach (string group in sortedGroups)
