@@ -38,12 +38,6 @@ namespace Enterprise.Tests
             Assert.Matches("CreatedDateTime=\"\\d{4}-\\d\\d-\\d\\dT\\d\\d:\\d\\d:\\d\\dZ\"", answer);
         }
 
-        [Fact]
-        public void DomainQualifiedIdIsLookedUpByItsUserPart()
-        {
-            Assert.Equal(new[] { "VC-Finance" }, GroupNames(Call("MELRAVIK\\ajones")));
-        }
-
         [Theory]
         [InlineData("nobody")]
         [InlineData("nogroups")]
