@@ -6,6 +6,10 @@ set -euo pipefail
 top=$(cd "$(dirname "$0")" && pwd)
 run="$top/.run"                                  # databases, pids, logs and config of the started hosts
 sudo=; [ "$(id -u)" = 0 ] || sudo=sudo
+# the keys the stored passwords are encrypted with, kept out of the programs: the AD groups service and the configurator
+# (web.config's Password), part 003 (ServiceNowPassword); the started hosts and the tests inherit them
+export MELRAVIK_ADGROUPSELB_KEY=${MELRAVIK_ADGROUPSELB_KEY-MelravikADGroupsELBKey24}
+export MELRAVIK_SERVICENOW_KEY=${MELRAVIK_SERVICENOW_KEY-<DECRYPTION_KEY>}
 
 install() {
     $sudo apt-get update -qq

@@ -10,6 +10,7 @@ const path = require('path')
 const ldap = require('ldapjs')
 const { DN } = require('@ldapjs/dn')
 const Attribute = require('@ldapjs/attribute')
+const { ExtensibleFilter } = require('@ldapjs/filter')
 
 const IN_CHAIN = '1.2.840.113556.1.4.1941'
 const DN_ATTRIBUTES = ['member', 'memberof', 'distinguishedname', 'manager']
@@ -17,6 +18,18 @@ const DN_ATTRIBUTES = ['member', 'memberof', 'distinguishedname', 'manager']
 const port = parseInt(process.argv[2] || '10389', 10)
 const directoryFile = path.resolve(process.argv[3] || path.join(__dirname, 'directory.json'))
 const directory = JSON.parse(fs.readFileSync(directoryFile, 'utf8'))
+
+// ldapjs reads a search request's filter by printing it and parsing the text again, and prints an extensible
+// match's value as it is, so a value holding ( ) * or \ (a DN such as CN=Doe\, Jane (Contractor),...) fails to parse:
+// print it escaped (RFC 4515); the parsed value keeps the escapes, matches() takes them off
+ExtensibleFilter.prototype.toString = function () {
+  return '(' + (this.attribute || '') + ':' + (this.dnAttributes ? 'dn:' : '') + (this.matchingRule ? this.matchingRule + ':' : '') +
+    '=' + String(this.value).replace(/[\\*()\0]/g, function (c) { return '\\' + c.charCodeAt(0).toString(16).padStart(2, '0') }) + ')'
+}
+
+function unescapeValue (value) {
+  return decodeURIComponent(String(value).replace(/%/g, '%25').replace(/\\([0-9a-fA-F]{2})/g, '%$1'))
+}
 
 function normDN (dn) {
   return DN.fromString(String(dn)).toString().toLowerCase()
@@ -123,10 +136,10 @@ function matches (entry, f) {
       return (getValues(entry, f.attribute) || []).some(function (v) { return compare(v, f.value) <= 0 })
     case 'ExtensibleFilter':
       if (!f.matchingRule) {
-        return (getValues(entry, f.attribute) || []).some(function (v) { return sameValue(f.attribute, v, f.value) })
+        return (getValues(entry, f.attribute) || []).some(function (v) { return sameValue(f.attribute, v, unescapeValue(f.value)) })
       }
       if (f.matchingRule === IN_CHAIN) {
-        return inChain(entry, f.attribute, f.value, new Set())
+        return inChain(entry, f.attribute, unescapeValue(f.value), new Set())
       }
       throw new ldap.InappropriateMatchingError('unsupported matching rule ' + f.matchingRule)
     default:

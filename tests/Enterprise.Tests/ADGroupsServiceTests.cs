@@ -9,7 +9,10 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Web;
+using System.Web.Hosting;
 using System.Xml;
+using System.Xml.Schema;
 using Xunit;
 using CommonHelper = ADGroups::helper;
 using CommonXmlHelper = ADGroups::xmlHelper;
@@ -38,6 +41,13 @@ namespace Enterprise.Tests
             Assert.Matches("CreatedDateTime=\"\\d{4}-\\d\\d-\\d\\dT\\d\\d:\\d\\d:\\d\\dZ\"", answer);
         }
 
+        [Fact]
+        public void UserWhoseNameHoldsACommaAndParenthesesGetsItsGroups()
+        {
+            // CN=Doe\, Jane (Contractor),OU=Users,...: the DN goes into the group filter escaped
+            Assert.Equal(new[] { "VC-Finance" }, GroupNames(Call("jdoe")));
+        }
+
         [Theory]
         [InlineData("nobody")]
         [InlineData("nogroups")]
@@ -60,6 +70,15 @@ namespace Enterprise.Tests
                 Assert.Equal(new[] { "No group (wrong password)" }, GroupNames(Call("jsmith")));
             }
             Assert.Equal(new[] { "R&D Cloud", "VC-Admins", "VC-Users" }, GroupNames(Call("jsmith")));
+        }
+
+        [Fact]
+        public void NoGroupMessageIsEscapedInTheAnswer()
+        {
+            using (Reconfigure("TraceLog", "false", "R&D"))
+            {
+                Assert.Equal(new[] { "No group (R&D)" }, GroupNames(Call("nogroups")));
+            }
         }
 
         [Fact]
@@ -133,6 +152,67 @@ namespace Enterprise.Tests
             Assert.Equal("VC-Users", xh.getHeaderUDF(doc, "vc_group", nsmgr, false));
             Assert.Equal("VC-Users;VC-Admins", xh.getHeaderUDF(doc, "VC_GROUP", nsmgr, true));
             Assert.Equal("", xh.getHeaderUDF(doc, "VC_OTHER", nsmgr, true));
+        }
+
+        // ValidateXml maps the schema's path in the request's web app: here a folder of its own, in an AppDomain of its own
+        // (a web context there turns the domain's configuration into a web app's).
+        [Fact]
+        public void ValidateXmlPassesAValidNodeAndThrowsForAnInvalidOne()
+        {
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain domain = AppDomain.CreateDomain("web app", null, setup);
+            try
+            {
+                XmlSchemaValidationException invalid = Assert.Throws<XmlSchemaValidationException>(() => domain.DoCallBack(ValidateInAWebApp));
+                Assert.Contains("REQ-1001", invalid.Message);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void ValidateInAWebApp()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "webapp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Request.xsd"),
+                "<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema' targetNamespace='" + Schemas + "' elementFormDefault='qualified'>" +
+                "<xs:element name='ClientRequestID' type='xs:int'/></xs:schema>");
+            AppDomain.CurrentDomain.SetData(".appPath", folder + "/");
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            HttpContext.Current = new HttpContext(new FolderWorkerRequest(folder));
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml("<ClientRequestID xmlns='" + Schemas + "'>1001</ClientRequestID>");
+                CommonXmlHelper xh = new CommonXmlHelper();
+
+                xh.ValidateXml("Request.xsd", doc.DocumentElement);
+                doc.DocumentElement.InnerText = "REQ-1001";
+                xh.ValidateXml("Request.xsd", doc.DocumentElement);
+            }
+            finally
+            {
+                HttpContext.Current = null;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        sealed class FolderWorkerRequest : SimpleWorkerRequest
+        {
+            readonly string folder;
+
+            public FolderWorkerRequest(string folder) : base("/", folder + "/", "Request.aspx", "", TextWriter.Null)
+            {
+                this.folder = folder;
+            }
+
+            public override string MapPath(string virtualPath)
+            {
+                return Path.Combine(folder, virtualPath.TrimStart('/'));
+            }
         }
 
         static string Call(string id, int timeout = 30000)

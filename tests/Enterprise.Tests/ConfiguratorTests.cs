@@ -15,7 +15,7 @@ namespace Enterprise.Tests
     // Part 001, the configurator, on a copy of the AD groups service's web.config.
     public class ConfiguratorTests
     {
-        const string Key = "MelravikADGroupsELBKey24";
+        const string Key = "ConfiguratorTestKey24Chr"; // another key than the service's, given as the program takes it
         static readonly string ServiceConfig = Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
             "../../../../../002_Commmon/src/inbound/web.config");
         static readonly string[] Settings = { "DomainName", "VCloudOU", "UserId", "Password", "NoGroupMessage", "TraceLog", "LogPath" };
@@ -70,10 +70,12 @@ namespace Enterprise.Tests
         {
             string folder = TempFolder();
             string configPath = Path.Combine(folder, "web.config");
-            File.Copy(ServiceConfig, configPath);
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(folder, "eventlog"));
             var original = new XmlDocument();
-            original.Load(configPath);
+            original.Load(ServiceConfig);
+            ((XmlAttribute)original.SelectSingleNode("/configuration/appSettings/add[@key='Password']/@value")).Value = new Security().Encrypt("Service-Pass", Key, false);
+            original.Save(configPath);
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(folder, "eventlog"));
+            Environment.SetEnvironmentVariable("MELRAVIK_ADGROUPSELB_KEY", Key);
             // as frmMain.Main sets them
             var gS = new Utils.GlobalSettings();
             gS.SetAppMode(mode);

@@ -128,17 +128,17 @@ namespace Enterprise.Tests
         {
             Incident incidents = new Incident();
             string number = incidents.createIncident(RequestTask(RequestId, NewCaller("comment"), LongText, ""));
-            incidents.AddComment(number, "Still no picture on the second screen.", "JSMITH");
+            incidents.AddComment(number, "Still no picture on the second screen <HDMI 2> & no sound.", "JSMITH");
 
             string table = incidents.IncidentComments(number);
             Assert.StartsWith("<table border=1><tr><td width=\"10%\">", table);
-            Assert.EndsWith("<td width=\"90%\">JSMITH: Still no picture on the second screen.</td></tr></table>", table);
+            Assert.EndsWith("<td width=\"90%\">JSMITH: Still no picture on the second screen &lt;HDMI 2&gt; &amp; no sound.</td></tr></table>", table);
             Assert.Equal(1, table.Split(new[] { "<tr>" }, StringSplitOptions.None).Length - 1);
 
-            CloseIncident(number, "Solved (Permanently)", "Replaced the docking station.");
+            CloseIncident(number, "Solved (Permanently)", "Replaced the docking station & cable.");
             table = incidents.IncidentComments(number);
-            Assert.Contains("JSMITH: Still no picture on the second screen.", table);
-            Assert.EndsWith("<td width=\"10%\">" + ReadIncident(number).sys_updated_on + "</td><td width=\"90%\">Replaced the docking station.</td></tr></table>", table);
+            Assert.Contains("JSMITH: Still no picture on the second screen &lt;HDMI 2&gt; &amp; no sound.", table);
+            Assert.EndsWith("<td width=\"10%\">" + ReadIncident(number).sys_updated_on + "</td><td width=\"90%\">Replaced the docking station &amp; cable.</td></tr></table>", table);
             Assert.Equal(2, table.Split(new[] { "<tr>" }, StringSplitOptions.None).Length - 1);
         }
 

@@ -37,6 +37,8 @@ public class xmlHelper
         {
             while (xReader.Read()) ;
         }
+        if (validationError.Length > 0)
+            throw new XmlSchemaValidationException(validationError);
     }
 
     /// <summary>

@@ -50,7 +50,7 @@ namespace AcceleratorGetADGroupsELB
                         using (var groupsSearcher = new PrincipalSearcher(new GroupPrincipal(context)))
                         using (var groupSearcher = (DirectorySearcher)groupsSearcher.GetUnderlyingSearcher())
                         {
-                            groupSearcher.Filter = "(member:1.2.840.113556.1.4.1941:=" + userPrincipal.DistinguishedName + ")";
+                            groupSearcher.Filter = "(member:1.2.840.113556.1.4.1941:=" + userPrincipal.DistinguishedName.Replace("\\", "\\5c").Replace("*", "\\2a").Replace("(", "\\28").Replace(")", "\\29").Replace("\0", "\\00") + ")";
                             using (var directoryEntries = groupSearcher.FindAll())
                             {
                                 foreach (SearchResult groupEntry in directoryEntries)
@@ -118,7 +118,7 @@ namespace AcceleratorGetADGroupsELB
                                                                  ConfigurationManager.AppSettings["VCloudOU"],
                                                                  ConfigurationManager.AppSettings["DomainName"],
                                                                  ConfigurationManager.AppSettings["UserId"],
-                                                                 security.Decrypt(ConfigurationManager.AppSettings["Password"], "MelravikADGroupsELBKey24", false));
+                                                                 security.Decrypt(ConfigurationManager.AppSettings["Password"], Environment.GetEnvironmentVariable("MELRAVIK_ADGROUPSELB_KEY"), false));
                 List<string> sortedGroups = groups.ToList();
                 sortedGroups.Sort();
                 foreach (string group in sortedGroups)
@@ -135,7 +135,7 @@ namespace AcceleratorGetADGroupsELB
             }
 
             if (result.Length == 0) {
-                result = result + "<Row><GroupName>" + ConfigurationManager.AppSettings["NoGroupMessage"] + "</GroupName></Row>";
+                result = result + "<Row><GroupName>" + System.Security.SecurityElement.Escape(ConfigurationManager.AppSettings["NoGroupMessage"]) + "</GroupName></Row>";
             }
           
             //XSLT transform Parameters

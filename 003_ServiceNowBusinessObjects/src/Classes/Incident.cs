@@ -87,7 +87,7 @@ namespace ServiceNowBusinessObjects
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
       client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
-                                                    "<DECRYPTION_KEY>", false);
+                                                    Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
     }
 
@@ -99,7 +99,7 @@ namespace ServiceNowBusinessObjects
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
       client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
-                                                    "<DECRYPTION_KEY>", false);
+                                                    Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
     }
 
@@ -111,7 +111,7 @@ namespace ServiceNowBusinessObjects
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
       client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
-                                                    "<DECRYPTION_KEY>", false);
+                                                    Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
     }
 
@@ -240,7 +240,7 @@ namespace ServiceNowBusinessObjects
           retVal = retVal + item.ar_sys_created_on;
           retVal = retVal + "</td>";
           retVal = retVal + "<td width=\"90%\">";
-          retVal = retVal + item.ar_value;
+          retVal = retVal + System.Net.WebUtility.HtmlEncode(item.ar_value);
           retVal = retVal + "</td>";
           retVal = retVal + "</tr>";
         }
@@ -251,7 +251,7 @@ namespace ServiceNowBusinessObjects
           retVal = retVal + resolveTime;
           retVal = retVal + "</td>";
           retVal = retVal + "<td width=\"90%\">";
-          retVal = retVal + resolveComment;
+          retVal = retVal + System.Net.WebUtility.HtmlEncode(resolveComment);
           retVal = retVal + "</td>";
           retVal = retVal + "</tr>";
         }

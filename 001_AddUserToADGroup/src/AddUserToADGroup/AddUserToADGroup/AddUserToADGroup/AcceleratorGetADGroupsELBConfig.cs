@@ -234,7 +234,7 @@ namespace AcceleratorAddUserToADGroupConfig
 			txtDomainName.Text = configXmlData.GetXmlData("add","DomainName");
 			txtVCloudOU.Text = configXmlData.GetXmlData("add","VCloudOU");
 			txtUserId.Text = configXmlData.GetXmlData("add","UserId");
-			txtPassword.Text = new ServiceNowBusinessObjects.Security().Decrypt(configXmlData.GetXmlData("add","Password"), "MelravikADGroupsELBKey24", false);
+			txtPassword.Text = new ServiceNowBusinessObjects.Security().Decrypt(configXmlData.GetXmlData("add","Password"), Environment.GetEnvironmentVariable("MELRAVIK_ADGROUPSELB_KEY"), false);
 			txtNoGroupMessage.Text = configXmlData.GetXmlData("add","NoGroupMessage");
 			txtTraceLog.Text = configXmlData.GetXmlData("add","TraceLog");
 			txtLogPath.Text = configXmlData.GetXmlData("add","LogPath");
@@ -246,7 +246,7 @@ namespace AcceleratorAddUserToADGroupConfig
 			configXmlData.SetXmlData("add","DomainName",txtDomainName.Text);
 			configXmlData.SetXmlData("add","VCloudOU",txtVCloudOU.Text);
 			configXmlData.SetXmlData("add","UserId",txtUserId.Text);
-			configXmlData.SetXmlData("add","Password",new ServiceNowBusinessObjects.Security().Encrypt(txtPassword.Text, "MelravikADGroupsELBKey24", false));
+			configXmlData.SetXmlData("add","Password",new ServiceNowBusinessObjects.Security().Encrypt(txtPassword.Text, Environment.GetEnvironmentVariable("MELRAVIK_ADGROUPSELB_KEY"), false));
 			configXmlData.SetXmlData("add","NoGroupMessage",txtNoGroupMessage.Text);
 			configXmlData.SetXmlData("add","TraceLog",txtTraceLog.Text);
 			configXmlData.SetXmlData("add","LogPath",txtLogPath.Text);
