@@ -1,38 +1,4 @@
 namespace ServiceNowBusinessObjects.ServiceNowIncidents {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public class deleteRecordRequest {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.service-now.com/incident", Order=0)]
-        public ServiceNowBusinessObjects.ServiceNowIncidents.deleteRecord deleteRecord;
-
-        public deleteRecordRequest() {
-        }
-
-        public deleteRecordRequest(ServiceNowBusinessObjects.ServiceNowIncidents.deleteRecord deleteRecord) {
-            this.deleteRecord = deleteRecord;
-        }
-    }
-
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public class deleteRecordResponse1 {
-
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.service-now.com/incident", Order=0)]
-        public ServiceNowBusinessObjects.ServiceNowIncidents.deleteRecordResponse deleteRecordResponse;
-
-        public deleteRecordResponse1() {
-        }
-
-        public deleteRecordResponse1(ServiceNowBusinessObjects.ServiceNowIncidents.deleteRecordResponse deleteRecordResponse) {
-            this.deleteRecordResponse = deleteRecordResponse;
-        }
-    }
-
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
