@@ -31,7 +31,7 @@ namespace ServiceNowBusinessObjects
 
       string strEvdalorUri = clsXmlHelper.GetElement(
                                   @"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:ClientInfo/n:EvdalorApiUri", xmlRequest, xnmMgr);
-      EndpointAddress endpointAddress = new EndpointAddress((new Uri(strEvdalorUri)));
+      EndpointAddress endpointAddress = new EndpointAddress(new Uri(strEvdalorUri));
       EvdalorAPI.EvdalorApiSoapClient client = new EvdalorAPI.EvdalorApiSoapClient("EvdalorApiSoap", endpointAddress);
 
       ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();      
@@ -81,11 +81,11 @@ namespace ServiceNowBusinessObjects
 
     public ServiceNowIncidents.ServiceNowSoapClient GetSNIClient()
     {
-      Security DecryptConfigValue = new Security();
-      EndpointAddress endpointAddress = new EndpointAddress((new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/incident.do?SOAP"))); 
+      Security security = new Security();
+      EndpointAddress endpointAddress = new EndpointAddress(new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/incident.do?SOAP")); 
       ServiceNowIncidents.ServiceNowSoapClient client = new ServiceNowIncidents.ServiceNowSoapClient("ServiceNowSoap", endpointAddress);
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
-      client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
+      client.ClientCredentials.UserName.Password = security.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
                                                     Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
@@ -93,11 +93,11 @@ namespace ServiceNowBusinessObjects
 
     public ServiceNowAttachments.ServiceNowSoapClient GetSNAClient()
     {
-      Security DecryptConfigValue = new Security();
-      EndpointAddress endpointAddress = new EndpointAddress((new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/ecc_queue.do?SOAP")));
+      Security security = new Security();
+      EndpointAddress endpointAddress = new EndpointAddress(new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/ecc_queue.do?SOAP"));
       ServiceNowAttachments.ServiceNowSoapClient client = new ServiceNowAttachments.ServiceNowSoapClient("ServiceNowSoap1", endpointAddress);
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
-      client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
+      client.ClientCredentials.UserName.Password = security.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
                                                     Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
@@ -105,11 +105,11 @@ namespace ServiceNowBusinessObjects
 
     public ActivityRecords.ServiceNowSoapClient GetSNARClient()
     {
-      Security DecryptConfigValue = new Security();
-      EndpointAddress endpointAddress = new EndpointAddress((new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/u_activityrecords.do?SOAP")));
+      Security security = new Security();
+      EndpointAddress endpointAddress = new EndpointAddress(new Uri(ConfigurationManager.AppSettings["ServiceNowEndpoint"] + "/u_activityrecords.do?SOAP"));
       ActivityRecords.ServiceNowSoapClient client = new ActivityRecords.ServiceNowSoapClient("ServiceNowSoap", endpointAddress);
       client.ClientCredentials.UserName.UserName = ConfigurationManager.AppSettings["ServiceNowUserID"];
-      client.ClientCredentials.UserName.Password = DecryptConfigValue.Decrypt(
+      client.ClientCredentials.UserName.Password = security.Decrypt(
                                                     ConfigurationManager.AppSettings["ServiceNowPassword"],
                                                     Environment.GetEnvironmentVariable("MELRAVIK_SERVICENOW_KEY"), false);
       return client;
@@ -190,11 +190,11 @@ namespace ServiceNowBusinessObjects
     public void AddComment(string incidentId, string comment, string userId)
     {
       ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();
-      ServiceNowIncidents.getKeys updateQuery = new ServiceNowIncidents.getKeys();
-      updateQuery.number = incidentId;
-      ServiceNowIncidents.getKeysResponse updateQueryResponse = SNIClient.getKeys(updateQuery);
+      ServiceNowIncidents.getKeys getKeysQuery = new ServiceNowIncidents.getKeys();
+      getKeysQuery.number = incidentId;
+      ServiceNowIncidents.getKeysResponse getKeysQueryResponse = SNIClient.getKeys(getKeysQuery);
       ServiceNowIncidents.update updateIncident = new ServiceNowIncidents.update();
-      updateIncident.sys_id = updateQueryResponse.sys_id[0];
+      updateIncident.sys_id = getKeysQueryResponse.sys_id[0];
       updateIncident.comments = userId + ": " + comment;
       SNIClient.update(updateIncident);
     }
@@ -223,17 +223,16 @@ namespace ServiceNowBusinessObjects
         }
       }
 
-      ActivityRecords.getRecords recordQuery2 = new ActivityRecords.getRecords();
-      recordQuery2.__order_by = "ar_sys_created_on";
-      recordQuery2.ar_element_id = getKeysQueryResponse.sys_id[0];
-      recordQuery2.ar_element = "comments";
-      ActivityRecords.getRecordsResponseGetRecordsResult[] getresult2 = null;
-      getresult2 = SNARClient.getRecords(recordQuery2);
+      ActivityRecords.getRecords commentQuery = new ActivityRecords.getRecords();
+      commentQuery.__order_by = "ar_sys_created_on";
+      commentQuery.ar_element_id = getKeysQueryResponse.sys_id[0];
+      commentQuery.ar_element = "comments";
+      ActivityRecords.getRecordsResponseGetRecordsResult[] commentRecords = SNARClient.getRecords(commentQuery);
 
-      if (getresult2 != null)
+      if (commentRecords != null)
       {
         retVal = "<table border=1>";
-        foreach (ActivityRecords.getRecordsResponseGetRecordsResult item in getresult2)
+        foreach (ActivityRecords.getRecordsResponseGetRecordsResult item in commentRecords)
         {
           retVal = retVal + "<tr>";
           retVal = retVal + "<td width=\"10%\">";

@@ -34,9 +34,9 @@ namespace ServiceNowBusinessObjects
             conn.Close();
         }
 
-        private void updateIncident(ServiceNowIncidents.ServiceNowSoapClient sc, ServiceNowBusinessObjects.ActivityRecords.ServiceNowSoapClient ar, string orderProcess, string sysId, DateTime lastRunDateTime)
+        private void updateIncident(ServiceNowIncidents.ServiceNowSoapClient sc, ServiceNowBusinessObjects.ActivityRecords.ServiceNowSoapClient ar, string requestId, string sysId, DateTime lastRunDateTime)
         {
-            int ed = int.Parse(orderProcess);
+            int clientReqID = int.Parse(requestId);
 
             ServiceNowBusinessObjects.EvdalorAPI.EvdalorApiSoapClient evdalor = new EvdalorAPI.EvdalorApiSoapClient();
 
@@ -47,10 +47,10 @@ namespace ServiceNowBusinessObjects
             {
                 if (r.close_code != null)
                 {
-                    evdalor.SetRequestHeaderFieldValue(ed, ConfigurationManager.AppSettings["INCIDENT_CLOSECODE"], r.close_code);
-                    evdalor.AppendRequestStatusComment(ed, r.sys_updated_by, r.close_notes);
-                    evdalor.SetRequestStatusDescription(ed, "ORS_20000");
-                    evdalor.CompleteRequest(ed);
+                    evdalor.SetRequestHeaderFieldValue(clientReqID, ConfigurationManager.AppSettings["INCIDENT_CLOSECODE"], r.close_code);
+                    evdalor.AppendRequestStatusComment(clientReqID, r.sys_updated_by, r.close_notes);
+                    evdalor.SetRequestStatusDescription(clientReqID, "ORS_20000");
+                    evdalor.CompleteRequest(clientReqID);
                 }
 
                 ServiceNowBusinessObjects.ActivityRecords.getRecords agr = new ServiceNowBusinessObjects.ActivityRecords.getRecords();
@@ -58,12 +58,12 @@ namespace ServiceNowBusinessObjects
                 agr.ar_element = "comments";
                 agr.ar_element_id = sysId;
                 ServiceNowBusinessObjects.ActivityRecords.getRecordsResponseGetRecordsResult[] aResult = ar.getRecords(agr);
-                foreach (ServiceNowBusinessObjects.ActivityRecords.getRecordsResponseGetRecordsResult ar1 in aResult)
+                foreach (ServiceNowBusinessObjects.ActivityRecords.getRecordsResponseGetRecordsResult activityRecord in aResult)
                 {
-                    DateTime created = DateTime.Parse(ar1.ar_sys_created_on);
+                    DateTime created = DateTime.Parse(activityRecord.ar_sys_created_on);
                     if (created > lastRunDateTime)
                     {
-                        evdalor.AppendRequestStatusComment(ed, ar1.ar_sys_created_by, ar1.ar_value);
+                        evdalor.AppendRequestStatusComment(clientReqID, activityRecord.ar_sys_created_by, activityRecord.ar_value);
                     }
                 }
             }

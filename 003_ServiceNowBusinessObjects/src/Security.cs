@@ -33,7 +33,7 @@ namespace ServiceNowBusinessObjects
         public string Decrypt(string toDecrypt, string key, bool useHashing)
         {
             byte[] keyArray;
-            byte[] toEncryptArray = Convert.FromBase64String(toDecrypt);
+            byte[] toDecryptArray = Convert.FromBase64String(toDecrypt);
 
             if (useHashing)
             {
@@ -50,7 +50,7 @@ namespace ServiceNowBusinessObjects
             tdes.Padding = PaddingMode.PKCS7;
 
             ICryptoTransform cTransform = tdes.CreateDecryptor();
-            byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+            byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
             return UTF8Encoding.UTF8.GetString(resultArray);
         }
     }

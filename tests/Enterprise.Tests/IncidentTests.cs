@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    // Incident jobs of part 003 (createIncident, IncidentList, AddComment, IncidentComments) through the library, against the
+    // The incident operations of part 003 (createIncident, IncidentList, AddComment, IncidentComments) through the library, against the
     // ServiceNow and Evdalor API stand-ins (stubs/ServiceNowStandIn) at the example's settings, with a fresh Evdalor database.
     [Collection("ServiceNow stand-ins")]
     public class IncidentTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    // Part 003's own rules: the password cipher and the helpers that the incident jobs rest on.
+    // Part 003's own rules: the password cipher and the helpers that the incident operations rest on.
     public class ServiceNowBusinessObjectsTests
     {
         const string LibraryKey = "<DECRYPTION_KEY>";

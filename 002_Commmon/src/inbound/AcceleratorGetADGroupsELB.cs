@@ -58,7 +58,7 @@ namespace AcceleratorGetADGroupsELB
                                     DirectoryEntry groupDirectoryEntry = groupEntry.GetDirectoryEntry();
                                     hp.writeTrace("Processing group", groupDirectoryEntry.Path); 
                                     if (groupDirectoryEntry.Path.Contains(targetOU)) {
-                                        groups.Add((groupDirectoryEntry.Name.Replace("CN=", "")));
+                                        groups.Add(groupDirectoryEntry.Name.Replace("CN=", ""));
                                     }   
                                         
                                 }
@@ -143,7 +143,6 @@ namespace AcceleratorGetADGroupsELB
                
             XmlDocument xDoc = new XmlDocument();
             {
-                XmlDocument xdPostTransform = new XmlDocument();
                 {
                     ArgList.AddParam("CreatedDateTime", "", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "Z");
 
@@ -156,7 +155,7 @@ namespace AcceleratorGetADGroupsELB
                         rowNode.InnerXml = result;
                     }
 
-                    hp.writeTrace("Transformed to ELB Inbound",  xDoc.InnerXml.ToString());
+                    hp.writeTrace("Transformed to ELB Inbound",  xDoc.InnerXml);
 
                     return xDoc;
                 }
