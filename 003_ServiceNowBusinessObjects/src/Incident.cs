@@ -24,7 +24,6 @@ namespace ServiceNowBusinessObjects
       xnmMgr.AddNamespace("n", "http://www.melravik.com/Schemas");
       xmlHelper clsXmlHelper = new xmlHelper();
       helper clsHelper = new helper();
-      string strReqCode = clsXmlHelper.GetElement(@"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:RequestType/n:Code", xmlRequest, xnmMgr).ToUpper();
       int clientReqID = int.Parse(clsXmlHelper.GetElement(
                                   @"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:ClientRequestID", xmlRequest, xnmMgr));
 
