@@ -65,6 +65,7 @@ stop() {
 test_all() {
     install
     build
+    export TZ=Asia/Tokyo    # hosts and tests off UTC, so that a local time given out as UTC shows
     start
     trap stop EXIT
     xvfb-run -a dotnet test "$top/tests/Enterprise.Tests/Enterprise.Tests.csproj" --no-build -nologo

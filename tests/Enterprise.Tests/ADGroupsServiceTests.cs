@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
@@ -38,7 +39,9 @@ namespace Enterprise.Tests
             // Cloud Engineers (outside OU=VCloud) is left out; VC-Users is reached twice and named by two groups
             Assert.Equal(new[] { "R&D Cloud", "VC-Admins", "VC-Users" }, GroupNames(answer));
             Assert.Contains("<GroupName>R&amp;D Cloud</GroupName>", answer);
-            Assert.Matches("CreatedDateTime=\"\\d{4}-\\d\\d-\\d\\dT\\d\\d:\\d\\d:\\d\\dZ\"", answer);
+            // a UTC time ("Z"), also where the web host runs in another zone (run.sh test runs it so)
+            string created = Regex.Match(answer, "CreatedDateTime=\"(\\d{4}-\\d\\d-\\d\\dT\\d\\d:\\d\\d:\\d\\dZ)\"").Groups[1].Value;
+            Assert.InRange(XmlConvert.ToDateTime(created, XmlDateTimeSerializationMode.Utc), DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
         }
 
         [Fact]

@@ -56,12 +56,12 @@ public class helper
         string filePath = ConfigurationManager.AppSettings["LogPath"] + DateTime.Now.ToString("yyyyMMdd") + ".log";
         string filePathMapped = System.Web.HttpContext.Current.Request.MapPath(filePath);
 
-        TextWriter tw;
         try
         {
-            tw = System.IO.File.AppendText(filePathMapped);
-            tw.WriteLine(LogText);
-            tw.Close();
+            using (TextWriter tw = System.IO.File.AppendText(filePathMapped))
+            {
+                tw.WriteLine(LogText);
+            }
         }
         catch (Exception ex)
         {

@@ -144,7 +144,7 @@ namespace AcceleratorGetADGroupsELB
             XmlDocument xDoc = new XmlDocument();
             {
                 {
-                    ArgList.AddParam("CreatedDateTime", "", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "Z");
+                    ArgList.AddParam("CreatedDateTime", "", DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss") + "Z");
 
                     xDoc = helper.getXslTransformation("xslt\\MapToADGroupList.xslt", emptyDoc, ArgList);
 
