@@ -31,51 +31,54 @@ namespace ServiceNowBusinessObjects
       string strEvdalorUri = clsXmlHelper.GetElement(
                                   @"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:ClientInfo/n:EvdalorApiUri", xmlRequest, xnmMgr);
       EndpointAddress endpointAddress = new EndpointAddress(new Uri(strEvdalorUri));
-      EvdalorAPI.EvdalorApiSoapClient client = new EvdalorAPI.EvdalorApiSoapClient("EvdalorApiSoap", endpointAddress);
-
-      ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();      
-      ServiceNowIncidents.insert insertQuery = new ServiceNowIncidents.insert();
-      ServiceNowIncidents.insertResponse insertQueryResponse = null;
-      string longDesc = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_LONGDESC"], xnmMgr, true);
-      insertQuery.short_description = Left(longDesc, 80);
-      insertQuery.description = longDesc;
-      insertQuery.category = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_CATEGORY"], xnmMgr, true);
-      insertQuery.subcategory = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_SUBCATEGORY"], xnmMgr, true);
-      insertQuery.caller_id = clsXmlHelper.GetElement(@"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:RequestUsers/n:RequestedBy/n:UserID", xmlRequest, xnmMgr).ToUpper();
-      insertQuery.opened_by = clsXmlHelper.GetElement(@"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:RequestUsers/n:RequestedBy/n:UserID", xmlRequest, xnmMgr).ToUpper();
-      insertQuery.severity = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_SEVERITY"], xnmMgr, true);
-      insertQuery.impact = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_IMPACT"], xnmMgr, true);
-      insertQuery.contact_type = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_CONTACT"], xnmMgr, true);
-      string attachmentid = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_ATTACHMENT"], xnmMgr, true);
-
-      //Create the Incident
-      insertQueryResponse = SNIClient.insert(insertQuery);
-      
-      client.SetRequestHeaderFieldValue(clientReqID, ConfigurationManager.AppSettings["INCIDENT_INCIDENTIDFIELD"], insertQueryResponse.number);
-      client.SetRequestHeaderFieldValue(clientReqID, ConfigurationManager.AppSettings["INCIDENT_SYSIDFIELD"], insertQueryResponse.sys_id);
-      clsHelper.writeTrace("Created Incident", insertQueryResponse.number);
-      
-      
-      
-      #region "Add Attachment"
-      //Add any Attachments through ECC_Queue, attach to sys_id of this incident
-      if (attachmentid.Length > 0)
+      using (EvdalorAPI.EvdalorApiSoapClient client = new EvdalorAPI.EvdalorApiSoapClient("EvdalorApiSoap", endpointAddress))
+      using (ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient())
       {
-        int ospAttachId = int.Parse(attachmentid);
-        //Create Attachment Logic
-        ServiceNowAttachments.ServiceNowSoapClient SNAClient = GetSNAClient();
-        ServiceNowAttachments.insert insertAttachmentRecord = new ServiceNowAttachments.insert();
-        insertAttachmentRecord.agent = "AttachmentCreator";
-        insertAttachmentRecord.topic = "AttachmentCreator";
-        insertAttachmentRecord.name = client.GetAttachmentName(ospAttachId) + ":binary/octet-stream";
-        insertAttachmentRecord.source = "incident:" + insertQueryResponse.sys_id;
-        insertAttachmentRecord.payload = System.Convert.ToBase64String(client.GetAttachmentData(ospAttachId));
-        SNAClient.insert(insertAttachmentRecord);
+        ServiceNowIncidents.insert insertQuery = new ServiceNowIncidents.insert();
+        ServiceNowIncidents.insertResponse insertQueryResponse = null;
+        string longDesc = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_LONGDESC"], xnmMgr, true);
+        insertQuery.short_description = Left(longDesc, 80);
+        insertQuery.description = longDesc;
+        insertQuery.category = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_CATEGORY"], xnmMgr, true);
+        insertQuery.subcategory = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_SUBCATEGORY"], xnmMgr, true);
+        insertQuery.caller_id = clsXmlHelper.GetElement(@"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:RequestUsers/n:RequestedBy/n:UserID", xmlRequest, xnmMgr).ToUpper();
+        insertQuery.opened_by = clsXmlHelper.GetElement(@"n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:RequestUsers/n:RequestedBy/n:UserID", xmlRequest, xnmMgr).ToUpper();
+        insertQuery.severity = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_SEVERITY"], xnmMgr, true);
+        insertQuery.impact = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_IMPACT"], xnmMgr, true);
+        insertQuery.contact_type = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_CONTACT"], xnmMgr, true);
+        string attachmentid = clsXmlHelper.getHeaderUDF(xmlRequest, ConfigurationManager.AppSettings["INCIDENT_ATTACHMENT"], xnmMgr, true);
 
-        clsHelper.writeTrace("Uploaded attachment", insertQueryResponse.number);
+        //Create the Incident
+        insertQueryResponse = SNIClient.insert(insertQuery);
+      
+        client.SetRequestHeaderFieldValue(clientReqID, ConfigurationManager.AppSettings["INCIDENT_INCIDENTIDFIELD"], insertQueryResponse.number);
+        client.SetRequestHeaderFieldValue(clientReqID, ConfigurationManager.AppSettings["INCIDENT_SYSIDFIELD"], insertQueryResponse.sys_id);
+        clsHelper.writeTrace("Created Incident", insertQueryResponse.number);
+      
+      
+      
+        #region "Add Attachment"
+        //Add any Attachments through ECC_Queue, attach to sys_id of this incident
+        if (attachmentid.Length > 0)
+        {
+          int ospAttachId = int.Parse(attachmentid);
+          //Create Attachment Logic
+          using (ServiceNowAttachments.ServiceNowSoapClient SNAClient = GetSNAClient())
+          {
+            ServiceNowAttachments.insert insertAttachmentRecord = new ServiceNowAttachments.insert();
+            insertAttachmentRecord.agent = "AttachmentCreator";
+            insertAttachmentRecord.topic = "AttachmentCreator";
+            insertAttachmentRecord.name = client.GetAttachmentName(ospAttachId) + ":binary/octet-stream";
+            insertAttachmentRecord.source = "incident:" + insertQueryResponse.sys_id;
+            insertAttachmentRecord.payload = System.Convert.ToBase64String(client.GetAttachmentData(ospAttachId));
+            SNAClient.insert(insertAttachmentRecord);
+          }
+
+          clsHelper.writeTrace("Uploaded attachment", insertQueryResponse.number);
+        }
+        #endregion
+        return insertQueryResponse.number;
       }
-      #endregion
-      return insertQueryResponse.number;
     }
 
     public ServiceNowIncidents.ServiceNowSoapClient GetSNIClient()
@@ -129,73 +132,77 @@ namespace ServiceNowBusinessObjects
       DateTime startTime;
       List<Incident> incidentList = new List<Incident>();
 
-      ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();
-
-      ServiceNowIncidents.getRecords recordQuery = new ServiceNowIncidents.getRecords();
-      recordQuery.__order_by_desc = "opened_at";
-      recordQuery.caller_id = userid;
-
-      ServiceNowIncidents.getRecordsResponseGetRecordsResult[] getresult = SNIClient.getRecords(recordQuery);
-
-
-      if ((getresult != null) & (userid != null))
+      using (ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient())
       {
-        foreach (ServiceNowIncidents.getRecordsResponseGetRecordsResult item in getresult)
+
+        ServiceNowIncidents.getRecords recordQuery = new ServiceNowIncidents.getRecords();
+        recordQuery.__order_by_desc = "opened_at";
+        recordQuery.caller_id = userid;
+
+        ServiceNowIncidents.getRecordsResponseGetRecordsResult[] getresult = SNIClient.getRecords(recordQuery);
+
+
+        if ((getresult != null) & (userid != null))
         {
-          Incident li = new Incident();
-          li.incidentNumber = item.number;
-          li.sysid = item.sys_id;
-          //Format the date to the defined regional settings
-          startTime = DateTime.Parse(item.opened_at);
-          li.date = startTime.ToString(System.Globalization.CultureInfo.CurrentCulture);
-          if (item.close_code == null)
+          foreach (ServiceNowIncidents.getRecordsResponseGetRecordsResult item in getresult)
           {
-            li.closeCode = "Open";
-          }
-          else
-          {
-            li.closeCode = item.close_code;
-          }
-          li.priority = item.priority;
-          if (item.description != null)
-          {
-            li.shortDescription = Left(item.description, 40);
-            if (item.description.Length > 40)
+            Incident li = new Incident();
+            li.incidentNumber = item.number;
+            li.sysid = item.sys_id;
+            //Format the date to the defined regional settings
+            startTime = DateTime.Parse(item.opened_at);
+            li.date = startTime.ToString(System.Globalization.CultureInfo.CurrentCulture);
+            if (item.close_code == null)
             {
-              li.shortDescription = li.shortDescription + "...";
+              li.closeCode = "Open";
             }
-            li.longDescription = item.description;
-          }
-          else
-          {
-            li.shortDescription = "";
-            li.longDescription = "";
-          }
-          if ((justOpenRecords == "true") & (item.close_code == null))
-          {
-            incidentList.Add(li);
-          }
-          else if (justOpenRecords == "false")
-          {
-            incidentList.Add(li);
+            else
+            {
+              li.closeCode = item.close_code;
+            }
+            li.priority = item.priority;
+            if (item.description != null)
+            {
+              li.shortDescription = Left(item.description, 40);
+              if (item.description.Length > 40)
+              {
+                li.shortDescription = li.shortDescription + "...";
+              }
+              li.longDescription = item.description;
+            }
+            else
+            {
+              li.shortDescription = "";
+              li.longDescription = "";
+            }
+            if ((justOpenRecords == "true") & (item.close_code == null))
+            {
+              incidentList.Add(li);
+            }
+            else if (justOpenRecords == "false")
+            {
+              incidentList.Add(li);
+            }
           }
         }
-      }
 
-      return incidentList;
+        return incidentList;
+      }
     }
 
 
     public void AddComment(string incidentId, string comment, string userId)
     {
-      ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();
-      ServiceNowIncidents.getKeys getKeysQuery = new ServiceNowIncidents.getKeys();
-      getKeysQuery.number = incidentId;
-      ServiceNowIncidents.getKeysResponse getKeysQueryResponse = SNIClient.getKeys(getKeysQuery);
-      ServiceNowIncidents.update updateIncident = new ServiceNowIncidents.update();
-      updateIncident.sys_id = getKeysQueryResponse.sys_id[0];
-      updateIncident.comments = userId + ": " + comment;
-      SNIClient.update(updateIncident);
+      using (ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient())
+      {
+        ServiceNowIncidents.getKeys getKeysQuery = new ServiceNowIncidents.getKeys();
+        getKeysQuery.number = incidentId;
+        ServiceNowIncidents.getKeysResponse getKeysQueryResponse = SNIClient.getKeys(getKeysQuery);
+        ServiceNowIncidents.update updateIncident = new ServiceNowIncidents.update();
+        updateIncident.sys_id = getKeysQueryResponse.sys_id[0];
+        updateIncident.comments = userId + ": " + comment;
+        SNIClient.update(updateIncident);
+      }
     }
 
     public string IncidentComments(string incidentId)
@@ -203,61 +210,62 @@ namespace ServiceNowBusinessObjects
       string retVal = "";
       string resolveTime = "";
       string resolveComment = "";
-      ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient();
-      ActivityRecords.ServiceNowSoapClient SNARClient = GetSNARClient();
-      ServiceNowIncidents.getKeys getKeysQuery = new ServiceNowIncidents.getKeys();
-      getKeysQuery.number = incidentId;
-      ServiceNowIncidents.getKeysResponse getKeysQueryResponse = SNIClient.getKeys(getKeysQuery);
-
-      ServiceNowIncidents.getRecords recordQuery = new ServiceNowIncidents.getRecords();
-      recordQuery.sys_id = getKeysQueryResponse.sys_id[0];
-      ServiceNowIncidents.getRecordsResponseGetRecordsResult[] getresult = SNIClient.getRecords(recordQuery);
-
-      foreach (ServiceNowIncidents.getRecordsResponseGetRecordsResult item in getresult)
+      using (ServiceNowIncidents.ServiceNowSoapClient SNIClient = GetSNIClient())
+      using (ActivityRecords.ServiceNowSoapClient SNARClient = GetSNARClient())
       {
-        if (item.close_code != null)
+        ServiceNowIncidents.getKeys getKeysQuery = new ServiceNowIncidents.getKeys();
+        getKeysQuery.number = incidentId;
+        ServiceNowIncidents.getKeysResponse getKeysQueryResponse = SNIClient.getKeys(getKeysQuery);
+
+        ServiceNowIncidents.getRecords recordQuery = new ServiceNowIncidents.getRecords();
+        recordQuery.sys_id = getKeysQueryResponse.sys_id[0];
+        ServiceNowIncidents.getRecordsResponseGetRecordsResult[] getresult = SNIClient.getRecords(recordQuery);
+
+        foreach (ServiceNowIncidents.getRecordsResponseGetRecordsResult item in getresult)
         {
-          resolveTime = item.sys_updated_on;
-          resolveComment = item.close_notes;
+          if (item.close_code != null)
+          {
+            resolveTime = item.sys_updated_on;
+            resolveComment = item.close_notes;
+          }
         }
+
+        ActivityRecords.getRecords commentQuery = new ActivityRecords.getRecords();
+        commentQuery.__order_by = "ar_sys_created_on";
+        commentQuery.ar_element_id = getKeysQueryResponse.sys_id[0];
+        commentQuery.ar_element = "comments";
+        ActivityRecords.getRecordsResponseGetRecordsResult[] commentRecords = SNARClient.getRecords(commentQuery);
+
+        if (commentRecords != null)
+        {
+          retVal = "<table border=1>";
+          foreach (ActivityRecords.getRecordsResponseGetRecordsResult item in commentRecords)
+          {
+            retVal = retVal + "<tr>";
+            retVal = retVal + "<td width=\"10%\">";
+            retVal = retVal + item.ar_sys_created_on;
+            retVal = retVal + "</td>";
+            retVal = retVal + "<td width=\"90%\">";
+            retVal = retVal + System.Net.WebUtility.HtmlEncode(item.ar_value);
+            retVal = retVal + "</td>";
+            retVal = retVal + "</tr>";
+          }
+          if (!string.IsNullOrEmpty(resolveComment))
+          {
+            retVal = retVal + "<tr>";
+            retVal = retVal + "<td width=\"10%\">";
+            retVal = retVal + resolveTime;
+            retVal = retVal + "</td>";
+            retVal = retVal + "<td width=\"90%\">";
+            retVal = retVal + System.Net.WebUtility.HtmlEncode(resolveComment);
+            retVal = retVal + "</td>";
+            retVal = retVal + "</tr>";
+          }
+          retVal = retVal + "</table>";
+        }
+
+        return retVal;
       }
-
-      ActivityRecords.getRecords commentQuery = new ActivityRecords.getRecords();
-      commentQuery.__order_by = "ar_sys_created_on";
-      commentQuery.ar_element_id = getKeysQueryResponse.sys_id[0];
-      commentQuery.ar_element = "comments";
-      ActivityRecords.getRecordsResponseGetRecordsResult[] commentRecords = SNARClient.getRecords(commentQuery);
-
-      if (commentRecords != null)
-      {
-        retVal = "<table border=1>";
-        foreach (ActivityRecords.getRecordsResponseGetRecordsResult item in commentRecords)
-        {
-          retVal = retVal + "<tr>";
-          retVal = retVal + "<td width=\"10%\">";
-          retVal = retVal + item.ar_sys_created_on;
-          retVal = retVal + "</td>";
-          retVal = retVal + "<td width=\"90%\">";
-          retVal = retVal + System.Net.WebUtility.HtmlEncode(item.ar_value);
-          retVal = retVal + "</td>";
-          retVal = retVal + "</tr>";
-        }
-        if (!string.IsNullOrEmpty(resolveComment))
-        {
-          retVal = retVal + "<tr>";
-          retVal = retVal + "<td width=\"10%\">";
-          retVal = retVal + resolveTime;
-          retVal = retVal + "</td>";
-          retVal = retVal + "<td width=\"90%\">";
-          retVal = retVal + System.Net.WebUtility.HtmlEncode(resolveComment);
-          retVal = retVal + "</td>";
-          retVal = retVal + "</tr>";
-        }
-        retVal = retVal + "</table>";
-      }
-
-      return retVal;
-
     }
 
 

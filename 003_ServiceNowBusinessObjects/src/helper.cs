@@ -46,10 +46,10 @@ namespace ServiceNowBusinessObjects
             try
             {
                 // open the file and write the data
-                StreamWriter logger = File.AppendText(path);
-                
-                logger.WriteLine(LogText);
-                logger.Close();
+                using (StreamWriter logger = File.AppendText(path))
+                {
+                    logger.WriteLine(LogText);
+                }
             }
             catch (Exception ex)
             {

@@ -13,7 +13,7 @@ namespace ServiceNowBusinessObjects {
                 XmlNodeList headerFieldsList = headerNode.SelectNodes("n:UserFields/n:UserField", nsmgr);
                 foreach (XmlNode hnode in headerFieldsList) {
                     if (fieldCode.EndsWith("*")) {
-                        if (hnode.SelectSingleNode("n:FieldCode", nsmgr).InnerText.ToUpper().StartsWith(fieldCode.Replace("*", ""))) {
+                        if (hnode.SelectSingleNode("n:FieldCode", nsmgr).InnerText.ToUpper().StartsWith(fieldCode.Replace("*", "").ToUpper())) {
                             fieldCode = hnode.SelectSingleNode("n:FieldCode", nsmgr).InnerText.ToUpper();
                         }
                     }

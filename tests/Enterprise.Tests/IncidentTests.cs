@@ -142,25 +142,42 @@ namespace Enterprise.Tests
             Assert.Equal(2, table.Split(new[] { "<tr>" }, StringSplitOptions.None).Length - 1);
         }
 
-        // The library reads its settings from the application's config file: here a copy holding another password, in an AppDomain of its own.
         [Fact]
         public void AWrongServiceNowPasswordFails()
         {
-            string config = Path.GetTempFileName();
-            XmlDocument settings = new XmlDocument();
-            settings.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
-            ((XmlElement)settings.SelectSingleNode("/configuration/appSettings/add[@key='ServiceNowPassword']"))
-                .SetAttribute("value", new Security().Encrypt("not the password", "<DECRYPTION_KEY>", false));
-            settings.Save(config);
-            AppDomainSetup setup = new AppDomainSetup();
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
-            setup.ConfigurationFile = config;
-            AppDomain domain = AppDomain.CreateDomain("wrong ServiceNow password", null, setup);
-            try
+            InDomainWithSettings(domain =>
             {
                 Exception refused = Assert.ThrowsAny<Exception>(() => domain.DoCallBack(ListIncidents));
                 Assert.Contains("401", refused.ToString());
                 ListIncidents();
+            }, "ServiceNowPassword", WrongPassword());
+        }
+
+        internal static string WrongPassword()
+        {
+            return new Security().Encrypt("not the password", "<DECRYPTION_KEY>", false);
+        }
+
+        // The library reads its settings from the application's config file: here a copy holding other values (key, value, ...),
+        // in an AppDomain of its own.
+        internal static void InDomainWithSettings(Action<AppDomain> test, params string[] keysAndValues)
+        {
+            string config = Path.GetTempFileName();
+            XmlDocument settings = new XmlDocument();
+            settings.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            for (int i = 0; i < keysAndValues.Length; i += 2)
+            {
+                ((XmlElement)settings.SelectSingleNode("/configuration/appSettings/add[@key='" + keysAndValues[i] + "']"))
+                    .SetAttribute("value", keysAndValues[i + 1]);
+            }
+            settings.Save(config);
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
+            setup.ConfigurationFile = config;
+            AppDomain domain = AppDomain.CreateDomain("other settings", null, setup);
+            try
+            {
+                test(domain);
             }
             finally
             {

@@ -85,5 +85,27 @@ namespace Enterprise.Tests
             Assert.Null(evdalor.GetRequestHeaderFieldValue(1005, "INCIDENT_CLOSECODE"));
             Assert.Equal(new[] { "" }, RequestRecord(1005).ToArray());
         }
+
+        // A run that fails (here ServiceNow refuses the password) gives its database connection back: with a pool of one
+        // connection, the next run fails the same way, not for want of a connection.
+        [Fact]
+        public void AFailingRunReleasesItsDatabaseConnection()
+        {
+            new Incident().createIncident(IncidentTests.RequestTask(IncidentTests.RequestId, IncidentTests.NewCaller("failing"), "Printer offline.", ""));
+
+            IncidentTests.InDomainWithSettings(domain =>
+            {
+                for (int run = 1; run <= 2; run++)
+                {
+                    Assert.Contains("401", Assert.ThrowsAny<Exception>(() => domain.DoCallBack(ProcessUpdatesSinceNow)).ToString());
+                }
+            }, "ServiceNowPassword", IncidentTests.WrongPassword(),
+               "SQLConnection", ConfigurationManager.AppSettings["SQLConnection"] + ";Max Pool Size=1;Connect Timeout=5");
+        }
+
+        private static void ProcessUpdatesSinceNow()
+        {
+            new IncidentUpdates().processUpdates(DateTime.Now);
+        }
     }
 }

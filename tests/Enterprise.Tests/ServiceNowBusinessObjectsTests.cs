@@ -55,6 +55,7 @@ namespace Enterprise.Tests
             Assert.Equal("HW", xh.getHeaderUDF(doc, "sn_category", nsmgr, false));
             Assert.Equal("Hardware", xh.getHeaderUDF(doc, "SN_CATEGORY", nsmgr, true));
             Assert.Equal("4711", xh.getHeaderUDF(doc, "SN_ATTACH*", nsmgr, true));
+            Assert.Equal("4711", xh.getHeaderUDF(doc, "sn_attach*", nsmgr, true));
             Assert.Equal("", xh.getHeaderUDF(doc, "SN_MISSING", nsmgr, true));
             Assert.Equal("", xh.GetElement("n:bXML/n:RequestTask/n:Request/n:RequestHeader/n:ClientRequestID", doc, nsmgr));
         }
